@@ -589,6 +589,8 @@ namespace DorreRo
             textBox_EN_name.Text = "";
             textBox_cardtag.Text = "";
             textBox_cardver.Text = "";
+            TB_PASSCARD.Text = "";
+            TB_SIGN.Text = "";
 
             textBox_fpdata.Text = "";
             textBox_serialnum.Text = "";
