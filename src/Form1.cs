@@ -54,7 +54,7 @@ namespace DorreRo
             strtmp = comboBox_extport.Text;
             // Only the first byte of the expansion-box text is sent. The list holds single
             // characters ("9", "A", "B", "C", "K"), so "A" is passed as byte 65. Text typed into
-            // the box is also accepted, and an empty box leaves no byte at index 0.
+            // the box is also accepted. An empty box has no byte to send and is logged as a failure.
             extport = Encoding.Default.GetBytes(strtmp);
 
             strtmp = comboBox_baud.Text;
@@ -62,7 +62,7 @@ namespace DorreRo
 
             // Zero is the only return value treated as success here. Any other value is logged as
             // a failure.
-            ret = appdll.VELMERA_Dev_Connect(port,extport[0],baud);
+            ret = extport.Length == 0 ? -1 : appdll.VELMERA_Dev_Connect(port,extport[0],baud);
             if (ret == 0)
             {
                 log_text = "打开端口成功!\r\n";
@@ -222,37 +222,49 @@ namespace DorreRo
                 TB_SIGN.Text = SIGN_s;
 
                 // The photos are written to fixed files under C:\ID_Photo, and each display step
-                // below reads them back from disk. A failed create leaves the previous file in
-                // place, or none, and no return value is checked.
-                appdll.VELMERA_IDCard_CreateHeadPhoto(flag, headphotoPathTmp);
-                appdll.VELMERA_IDCard_CreateFrontPhoto(flag, frontphotoPathTmp);
-                appdll.VELMERA_IDCard_CreateBackPhoto(flag, backphotoPathTmp);
+                // below reads them back from disk. A failed create would leave the previous file in
+                // place, or none, so it clears the pictures and logs the read as failed.
+                ret = appdll.VELMERA_IDCard_CreateHeadPhoto(flag, headphotoPathTmp);
+                if (ret == 0)
+                    ret = appdll.VELMERA_IDCard_CreateFrontPhoto(flag, frontphotoPathTmp);
+                if (ret == 0)
+                    ret = appdll.VELMERA_IDCard_CreateBackPhoto(flag, backphotoPathTmp);
+                if (ret != 0)
+                {
+                    pictureBox_IDPhoto.Image = null;
+                    pictureBox_frontphoto.Image = null;
+                    pictureBox_backphoto.Image = null;
+                    log_text = "读身份证失败! ret = " + Convert.ToString(ret) + "\r\n";
+                    tx_log.AppendText(log_text);
+                    return;
+                }
 
                 // Image.FromStream needs its stream open for the image's whole life. Copying into
-                // a new Bitmap first lets the stream and the source image be released, so the file
-                // is not held open and the next read can overwrite it.
-                FileStream fs = new FileStream(headphotopath, FileMode.Open, FileAccess.Read);
-                Image stream_image_head = Image.FromStream(fs);
-                pictureBox_IDPhoto.Image = new Bitmap(stream_image_head);
-                stream_image_head.Dispose();
-                fs.Close();
-                fs.Dispose();
+                // a new Bitmap first lets the stream and the source image be released, and the using
+                // block closes the stream even when a load throws, so the file is not held open and
+                // the next read can overwrite it.
+                using (FileStream fs = new FileStream(headphotopath, FileMode.Open, FileAccess.Read))
+                {
+                    Image stream_image_head = Image.FromStream(fs);
+                    pictureBox_IDPhoto.Image = new Bitmap(stream_image_head);
+                    stream_image_head.Dispose();
+                }
 
                 //正面照片显示
-                FileStream fs2 = new FileStream(frontphotopath, FileMode.Open, FileAccess.Read);
-                Image stream_image_front = Image.FromStream(fs2);
-                pictureBox_frontphoto.Image = new Bitmap(stream_image_front);
-                stream_image_front.Dispose();
-                fs2.Close();
-                fs2.Dispose();
+                using (FileStream fs2 = new FileStream(frontphotopath, FileMode.Open, FileAccess.Read))
+                {
+                    Image stream_image_front = Image.FromStream(fs2);
+                    pictureBox_frontphoto.Image = new Bitmap(stream_image_front);
+                    stream_image_front.Dispose();
+                }
 
                 //反面照片显示
-                FileStream fs3 = new FileStream(backphotopath, FileMode.Open, FileAccess.Read);
-                Image stream_image_back = Image.FromStream(fs3);
-                pictureBox_backphoto.Image = new Bitmap(stream_image_back);
-                stream_image_back.Dispose();
-                fs3.Close();
-                fs3.Dispose();
+                using (FileStream fs3 = new FileStream(backphotopath, FileMode.Open, FileAccess.Read))
+                {
+                    Image stream_image_back = Image.FromStream(fs3);
+                    pictureBox_backphoto.Image = new Bitmap(stream_image_back);
+                    stream_image_back.Dispose();
+                }
 
 
                 log_text = "读身份证成功!\r\n";
@@ -410,9 +422,21 @@ namespace DorreRo
                 appdll.VELMERA_IDCard_FpInfo(fpbuftemp, ref fpbuflen);
                 textBox_fpdata.Text = Encoding.Default.GetString(fpbuftemp);
 
-                appdll.VELMERA_IDCard_CreateHeadPhoto(flag, headphotoPathTmp);
-                appdll.VELMERA_IDCard_CreateFrontPhoto(flag, frontphotoPathTmp);
-                appdll.VELMERA_IDCard_CreateBackPhoto(flag, backphotoPathTmp);
+                // As in the plain read, a failed create clears the pictures and logs the read as failed.
+                ret = appdll.VELMERA_IDCard_CreateHeadPhoto(flag, headphotoPathTmp);
+                if (ret == 0)
+                    ret = appdll.VELMERA_IDCard_CreateFrontPhoto(flag, frontphotoPathTmp);
+                if (ret == 0)
+                    ret = appdll.VELMERA_IDCard_CreateBackPhoto(flag, backphotoPathTmp);
+                if (ret != 0)
+                {
+                    pictureBox_IDPhoto.Image = null;
+                    pictureBox_frontphoto.Image = null;
+                    pictureBox_backphoto.Image = null;
+                    log_text = "读身份证含指纹信息失败! ret = " + Convert.ToString(ret) + "\r\n";
+                    tx_log.AppendText(log_text);
+                    return;
+                }
 
                 // Image.FromFile keeps the file locked until the image is disposed. Copying into a
                 // Bitmap and disposing the original releases the lock so the photo file can be

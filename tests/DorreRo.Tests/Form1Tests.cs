@@ -101,6 +101,11 @@ namespace DorreRo.Tests
             AssertPhotosShown();
             Assert.Equal("", Box("textBox_fpdata"));
             Assert.EndsWith("读身份证成功!", Box("tx_log").Trim());
+            // The next card has no head photo: the last card's photo file must not be shown for it.
+            File.Delete(Path.Combine(reader, "card", "head.jpg"));
+            Press("button_readid");
+            Assert.All(Enumerable.Range(0, 3), i => Assert.Null(Picture(i)));
+            Assert.EndsWith("读身份证失败! ret = 5", Box("tx_log").Trim());
         }
 
         [Fact]
@@ -111,6 +116,12 @@ namespace DorreRo.Tests
             AssertPhotosShown();
             Assert.Equal("FP-7", Box("textBox_fpdata"));
             Assert.EndsWith("读身份证含指纹信息成功!", Box("tx_log").Trim());
+            // The next card has no back photo, and no back photo file is left on disk.
+            File.Delete(Path.Combine(reader, "card", "back.jpg"));
+            File.Delete(PhotoFile(2));
+            Press("button_readidfp");
+            Assert.All(Enumerable.Range(0, 3), i => Assert.Null(Picture(i)));
+            Assert.EndsWith("读身份证含指纹信息失败! ret = 5", Box("tx_log").Trim());
         }
 
         [Fact]
