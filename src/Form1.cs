@@ -663,11 +663,11 @@ namespace DorreRo
             ret_s = Convert.ToString(ret);
             if (ret == 0)
             {
-                Image File_Image_head = Image.FromFile(frontphotopath);
-                Image temp_image_head = new Bitmap(File_Image_head); //首先用bmp获取原图片的对象
-                File_Image_head.Dispose();
+                Image File_Image_front = Image.FromFile(frontphotopath);
+                Image temp_image_front = new Bitmap(File_Image_front); //首先用bmp获取原图片的对象
+                File_Image_front.Dispose();
 
-                pictureBox_frontphoto.Image = temp_image_head;
+                pictureBox_frontphoto.Image = temp_image_front;
                 log_text = "生成正面成功!\r\n";
                 tx_log.AppendText(log_text);
                 return;
@@ -688,11 +688,11 @@ namespace DorreRo
             ret_s = Convert.ToString(ret);
             if (ret == 0)
             {
-                Image File_Image_head = Image.FromFile(backphotopath);
-                Image temp_image_head = new Bitmap(File_Image_head); //首先用bmp获取原图片的对象
-                File_Image_head.Dispose();
+                Image File_Image_back = Image.FromFile(backphotopath);
+                Image temp_image_back = new Bitmap(File_Image_back); //首先用bmp获取原图片的对象
+                File_Image_back.Dispose();
 
-                pictureBox_backphoto.Image = temp_image_head;
+                pictureBox_backphoto.Image = temp_image_back;
                 log_text = "生成反面成功!\r\n";
                 tx_log.AppendText(log_text);
                 return;
@@ -715,10 +715,10 @@ namespace DorreRo
             ret_s = Convert.ToString(ret);
             if (ret == 0)
             {
-                Image File_Image_head = Image.FromFile(frontphotopath);
-                Image temp_image_head = new Bitmap(File_Image_head); //首先用bmp获取原图片的对象
-                File_Image_head.Dispose();
-                pictureBox_frontphoto.Image = temp_image_head;
+                Image File_Image_front = Image.FromFile(frontphotopath);
+                Image temp_image_front = new Bitmap(File_Image_front); //首先用bmp获取原图片的对象
+                File_Image_front.Dispose();
+                pictureBox_frontphoto.Image = temp_image_front;
 
                 Image File_Image_back = Image.FromFile(backphotopath);
                 Image temp_image_back = new Bitmap(File_Image_back); //首先用bmp获取原图片的对象
