@@ -740,14 +740,12 @@ namespace DorreRo
         {
             int ret = -1;
             string ret_s = "";
-            // The 102400 passed as capacity below must stay equal to this array's length. The
-            // library is told the buffer holds that many bytes.
             byte[] Base64BufferData = new byte[102400];
             int l_TheLength = 0;
             string l_Base64Data;
             // This converts the head photo path, not the front or back path. l_TheLength is filled
             // by the library and limits the decode below.
-            ret = appdll.VELMERA_GetFileBase64Buffer(headphotoPathTmp, Base64BufferData, 102400, ref l_TheLength);
+            ret = appdll.VELMERA_GetFileBase64Buffer(headphotoPathTmp, Base64BufferData, Base64BufferData.Length, ref l_TheLength);
             ret_s = Convert.ToString(ret);
             if (ret == 0)
             {
